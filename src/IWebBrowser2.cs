@@ -10,6 +10,7 @@ namespace SHDocVw
 	/// </summary>
 	[Guid("D30C1661-CDAF-11D0-8A3E-00C04FC9E26E")]
 	[TypeIdentifier]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[DefaultMember("Name")]
 	[ComImport]
 	public interface IWebBrowser2 : IWebBrowserApp

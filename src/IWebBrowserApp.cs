@@ -8,6 +8,7 @@ namespace SHDocVw
 	/// </summary>
 	[Guid("0002DF05-0000-0000-C000-000000000046")]
 	[TypeIdentifier]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[DefaultMember("Name")]
 	[ComImport]
 	public interface IWebBrowserApp : IWebBrowser

@@ -6,7 +6,7 @@ using Xunit;
 namespace SHDocVw
 {
 	/// <summary>
-	/// Each member reaches the browser under the DispId that it declares.
+	/// Each member reaches the browser through IDispatch under the DispId that it declares.
 	/// </summary>
 	public class DispIdTests
 	{
@@ -21,6 +21,7 @@ namespace SHDocVw
 		[InlineData("Silent", 551)]
 		public void MemberIsBoundByDispId(string member, int dispId)
 		{
+			Assert.Equal(ComInterfaceType.InterfaceIsIDispatch, typeof(IWebBrowser2).GetCustomAttribute<InterfaceTypeAttribute>().Value);
 			MemberInfo[] members = Array.FindAll(typeof(IWebBrowser2).GetMembers(), info => info.Name == member || info.Name.EndsWith("_" + member));
 			Assert.NotEmpty(members);
 			Assert.All(members, info => Assert.Equal(dispId, info.GetCustomAttribute<DispIdAttribute>().Value));
